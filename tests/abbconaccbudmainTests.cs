@@ -39,7 +39,6 @@ public class abbconaccbudmainTests
     [Fact]
     public void TaskSucceedsWithNoTargetUrl()
     {
-        url = "previous.aspx";
         Assert.True(((IILBO)screen).PerformTask("btnSave", "save", "", out url));
         Assert.Equal("", url);
     }
