@@ -1348,7 +1348,7 @@ namespace abbconaccbud_
                 IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (System.Exception exdb)
+            catch (System.Exception)
             {
             }
         }
